@@ -1,0 +1,17 @@
+namespace Physics.Quantities
+{
+    /// <summary>
+    /// Irradiance has the symbol "E".
+    /// </summary>
+    public sealed class Irradiance : DerivedQuantity
+    {
+        protected override string GetName() => "Irradiance";
+
+        protected override string GetSymbol() => "E";
+
+        /// <summary>
+        /// As written, the dimension is M / T^2.
+        /// </summary>
+        protected override Dimension GetDimension() => Dimension.Mass / (Dimension.Time ^ 2);
+    }
+}
