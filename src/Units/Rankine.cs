@@ -13,10 +13,10 @@ namespace Physics.Units {
          return 1.0 / 1.8;
       }
       protected override String GetName() {
-         return " Rankine";
+         return "Rankine";
       }
       protected override String GetPlural() {
-         return " Rankines";
+         return "Rankines";
       }
       protected override String GetSymbol() {
          return Symbols.UnitDegreeSign + "R";

@@ -1,0 +1,6 @@
+namespace Physics.Units {
+    public sealed class Kilo : Prefix {
+        public Kilo() : base("Kilo", "k", 1e3) {
+        }
+    }
+}

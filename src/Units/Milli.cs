@@ -1,0 +1,6 @@
+namespace Physics.Units {
+    public sealed class Milli : Prefix {
+        public Milli() : base("Milli", "m", 1e-3) {
+        }
+    }
+}
