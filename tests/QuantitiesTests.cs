@@ -39,7 +39,10 @@ namespace Physics.Tests
             Assert.Equal(new Speed().Dimension, Dimension.Length / Dimension.Time);
             Assert.True(new Energy().Dimension == new Work().Dimension);
             Assert.True(new Energy().Dimension == new Heat().Dimension);
-            Assert.Equal(new Capacitance().Dimension, new Permittivity().Dimension);
+            Assert.Equal(new Capacitance().Dimension / Dimension.Length, new Permittivity().Dimension);
+            Assert.Equal(new Inductance().Dimension / Dimension.Length, new Permeability().Dimension);
+            Assert.Equal(new HeatFluxDensity().Dimension, new Irradiance().Dimension);
+            Assert.Equal(new ChemicalPotential().Dimension / Dimension.Temperature, new MolarHeatCapacity().Dimension);
             Assert.True(new Force().Dimension != new Energy().Dimension);
             Assert.False(Dimension.Length.Equals(Dimension.Time));
         }

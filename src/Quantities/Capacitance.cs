@@ -10,7 +10,7 @@ namespace Physics.Quantities
         protected override string GetSymbol() => "C";
 
         /// <summary>
-        /// This is the same dimension as Permittivity as defined here.
+        /// This is Permittivity's dimension times length.
         /// </summary>
         protected override Dimension GetDimension() => (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) * (Dimension.Mass ^ -1) * (Dimension.Length ^ -2);
     }

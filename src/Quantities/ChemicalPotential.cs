@@ -10,7 +10,7 @@ namespace Physics.Quantities
         protected override string GetSymbol() => "" + Symbols.GreekMu;
 
         /// <summary>
-        /// This gives M·L^2 / (T^2·N), shared with MolarHeatCapacity.
+        /// This gives M·L^2 / (T^2·N).
         /// </summary>
         protected override Dimension GetDimension() => Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance);     
     }

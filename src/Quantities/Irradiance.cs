@@ -10,8 +10,8 @@ namespace Physics.Quantities
         protected override string GetSymbol() => "E";
 
         /// <summary>
-        /// As written, the dimension is M / T^2.
+        /// Power per area, so the dimension is M / T^3.
         /// </summary>
-        protected override Dimension GetDimension() => Dimension.Mass / (Dimension.Time ^ 2);
+        protected override Dimension GetDimension() => Dimension.Mass / (Dimension.Time ^ 3);
     }
 }

@@ -10,8 +10,8 @@ namespace Physics.Quantities
         protected override string GetSymbol() => "c" + Symbols.GreekMu;
 
         /// <summary>
-        /// This gives M·L^2 / (T^2·N), the same as ChemicalPotential.
+        /// This gives M·L^2 / (T^2·N·Θ).
         /// </summary>
-        protected override Dimension GetDimension() => Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance);        
+        protected override Dimension GetDimension() => Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance * Dimension.Temperature);        
     }
 }

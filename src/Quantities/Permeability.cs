@@ -10,8 +10,8 @@ namespace Physics.Quantities
         protected override string GetSymbol() => Symbols.GreekMu.ToString();
 
         /// <summary>
-        /// This gives M / (L·I^2).
+        /// This gives M·L / (T^2·I^2).
         /// </summary>
-        protected override Dimension GetDimension() => Dimension.Mass / (Dimension.Length * (Dimension.ElectricCurrent ^ 2));
+        protected override Dimension GetDimension() => Dimension.Mass * Dimension.Length / ((Dimension.Time ^ 2) * (Dimension.ElectricCurrent ^ 2));
     }
 }

@@ -10,8 +10,8 @@ namespace Physics.Quantities
         protected override string GetSymbol() => Symbols.GreekEpsilon.ToString();
 
         /// <summary>
-        /// This gives I^2·T^4 / (M·L^2).
+        /// This gives I^2·T^4 / (M·L^3).
         /// </summary>
-        protected override Dimension GetDimension() => (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) / (Dimension.Mass * (Dimension.Length ^2));
+        protected override Dimension GetDimension() => (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) / (Dimension.Mass * (Dimension.Length ^3));
     }
 }

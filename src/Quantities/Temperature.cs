@@ -527,7 +527,6 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            // Mass / Time ^ 2 is also Irradiance's expression in this catalogue.
             return Dimension.Mass / (Dimension.Time ^ 2);
         }
     }
@@ -784,8 +783,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            // MolarHeatCapacity returns this same expression, the Energy expression divided by
-            // AmountOfSubstance.
+            // The Energy expression divided by AmountOfSubstance.
             return Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance);
         }
     }
@@ -844,9 +842,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            // Same expression as ChemicalPotential. The two are told apart by the c prefix on this
-            // symbol.
-            return Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance);
+            return Dimension.Mass * (Dimension.Length ^ 2) / ((Dimension.Time ^ 2) * Dimension.AmountOfSubstance * Dimension.Temperature);
         }
     }
 
@@ -982,8 +978,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            // These are the same factors as Permittivity's quotient, written with negative powers
-            // instead of a divisor.
+            // Permittivity's quotient times Length, written with negative powers instead of a divisor.
             return (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) * (Dimension.Mass ^ -1) * (Dimension.Length ^ -2);
         }
     }
@@ -1117,8 +1112,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            // The outer parentheses put both Length and the squared current into the divisor.
-            return Dimension.Mass / (Dimension.Length * (Dimension.ElectricCurrent ^ 2));
+            return Dimension.Mass * Dimension.Length / ((Dimension.Time ^ 2) * (Dimension.ElectricCurrent ^ 2));
         }
     }
 
@@ -1136,7 +1130,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            return (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) / ((Dimension.Mass) * (Dimension.Length ^ 2));
+            return (Dimension.ElectricCurrent ^ 2) * (Dimension.Time ^ 4) / ((Dimension.Mass) * (Dimension.Length ^ 3));
         }
     }
 
@@ -1249,7 +1243,7 @@ namespace Physics.Quantities
 
         protected override Dimension GetDimension()
         {
-            return Dimension.Mass / (Dimension.Time ^ 2);
+            return Dimension.Mass / (Dimension.Time ^ 3);
         }
     }
 
