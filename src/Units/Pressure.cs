@@ -260,7 +260,7 @@ namespace Physics.Units
 
 		protected override string GetPlural()
 		{
-			return "Torres";
+			return "Torr";
 		}
 
 		protected override string GetSymbol()

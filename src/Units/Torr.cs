@@ -9,7 +9,7 @@ namespace Physics.Units {
          return "Torr";
       }
       protected override String GetPlural() {
-         return "Torres";
+         return "Torr";
       }
       protected override String GetSymbol() {
          return "torr";
